@@ -6,9 +6,10 @@ using GrapeCity.ActiveReports.SectionReportModel;
 namespace AR15Conversion
 {
     /// <summary>
-    /// Not derived from SectionReport, so it cannot serve as a report's base.
+    /// The base of the project's reports: a SectionReport, so that a report derived from it runs as a
+    /// section report.
     /// </summary>
-    public class ReportBase
+    public class ReportBase : SectionReport
     {
         public ReportBase()
         {
